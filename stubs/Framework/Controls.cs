@@ -147,9 +147,9 @@ namespace Erp.UI.Controls.Combos
         internal override void Initialize(EpiTransaction trans)
         {
             DataTable currencies = Proxy.BO.ListServer.GetCurrencies((Ice.Core.Session)trans.Session, SearchFilter);
-            DataSource = currencies;
             ValueMember = "CurrencyCode";
             DisplayMember = DescColumnName;
+            DataSource = currencies;
         }
     }
 }

@@ -48,9 +48,9 @@ namespace Ice.Lib.Framework
                 }
                 table.ExtendedProperties["List"] = list;
             }
-            combo.DataSource = table;
             combo.ValueMember = "Code";
             combo.DisplayMember = "Description";
+            combo.DataSource = table;
             combo.Value = isSetDefaultValue && table.Rows.Count > 0 ? table.Rows[0]["Code"] : null;
         }
     }

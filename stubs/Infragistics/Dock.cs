@@ -25,13 +25,6 @@ namespace Infragistics.Win.UltraWinDock
         Top, Bottom, Left, Right
     }
 
-    public delegate void ControlPaneEventHandler(object sender, ControlPaneEventArgs e);
-
-    public class ControlPaneEventArgs : EventArgs
-    {
-        public DockableControlPane Pane { get; internal set; }
-    }
-
     public class DockableGroupSettings
     {
         public Location TabLocation { get; set; }
@@ -86,7 +79,6 @@ namespace Infragistics.Win.UltraWinDock
         /// <summary>The tabs of the group once shown (null when the area holds a single pane).</summary>
         public TabControl TabControl { get; internal set; }
         internal bool Built { get; set; }
-        internal DockableControlPane Reported { get; set; }
         internal IEnumerable<DockableControlPane> ControlPanes => Panes.OfType<DockableControlPane>();
     }
 
@@ -118,9 +110,6 @@ namespace Infragistics.Win.UltraWinDock
         public bool UseDefaultContextMenus { get; set; }
         public bool ShowCloseButton { get; set; } = true;
 
-        /// <summary>Raised when another pane's tab is selected.</summary>
-        public event ControlPaneEventHandler PaneActivate;
-
         /// <summary>The pane of the selected tab of the first tab group, else the first single pane.</summary>
         public DockableControlPane ActivePane
         {
@@ -147,27 +136,12 @@ namespace Infragistics.Win.UltraWinDock
             EnsureBuilt();
         }
 
-        protected virtual void OnPaneActivate(ControlPaneEventArgs e) => PaneActivate?.Invoke(this, e);
-
         internal void ActivatePane(DockableControlPane pane)
         {
             EnsureBuilt();
-            DockAreaPane area = DockAreas.FirstOrDefault(a => a.TabControl != null && pane.TabPage != null && a.TabControl.TabPages.Contains(pane.TabPage));
-            if (area != null)
+            if (pane.TabPage?.Parent is TabControl)
             {
-                area.TabControl.SelectedTab = pane.TabPage;
-                Report(area);
-            }
-        }
-
-        // Once per change: a TabControl without a handle raises no SelectedIndexChanged.
-        private void Report(DockAreaPane area)
-        {
-            DockableControlPane pane = area.TabControl.SelectedTab?.Tag as DockableControlPane;
-            if (pane != null && pane != area.Reported)
-            {
-                area.Reported = pane;
-                OnPaneActivate(new ControlPaneEventArgs { Pane = pane });
+                ((TabControl)pane.TabPage.Parent).SelectedTab = pane.TabPage;
             }
         }
 
@@ -218,8 +192,6 @@ namespace Infragistics.Win.UltraWinDock
                     tabs.TabPages.Add(pane.TabPage);
                 }
                 area.TabControl = tabs;
-                area.Reported = panes[0];
-                tabs.SelectedIndexChanged += (sender, e) => Report(area);
                 host.Controls.Add(tabs);
                 tabs.BringToFront();
             }

@@ -409,12 +409,31 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraCombo : ComboBox, ISupportInitialize
     {
         private UltraComboStyle dropDownStyle;
+        private bool quiet;
 
         public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout(null);
         public new AutoCompleteMode AutoCompleteMode { get; set; }
         public bool UseAppStyling { get; set; } = true;
 
         public event EventHandler ValueChanged;
+
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set { Rebind(() => base.DataSource = value); }
+        }
+
+        public new string DisplayMember
+        {
+            get { return base.DisplayMember; }
+            set { Rebind(() => base.DisplayMember = value); }
+        }
+
+        public new string ValueMember
+        {
+            get { return base.ValueMember; }
+            set { Rebind(() => base.ValueMember = value); }
+        }
 
         public new UltraComboStyle DropDownStyle
         {
@@ -428,7 +447,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public object Value
         {
-            get { return SelectedIndex < 0 ? null : SelectedValue ?? SelectedItem; }
+            get { return SelectedIndex < 0 || string.IsNullOrEmpty(ValueMember) ? null : SelectedValue; }
             set
             {
                 string wanted = value == null || value == DBNull.Value ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
@@ -459,9 +478,30 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            OnValueChanged(e);
+            if (!quiet)
+            {
+                OnValueChanged(e);
+            }
         }
 
         protected virtual void OnValueChanged(EventArgs e) => ValueChanged?.Invoke(this, e);
+
+        protected override void OnBindingContextChanged(EventArgs e) => Rebind(() => base.OnBindingContextChanged(e));
+
+        // A new list or binding context keeps the value (a ComboBox would select its first item), quietly.
+        private void Rebind(Action change)
+        {
+            object keep = Value;
+            quiet = true;
+            try
+            {
+                change();
+                Value = keep;
+            }
+            finally
+            {
+                quiet = false;
+            }
+        }
     }
 }
