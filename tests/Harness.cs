@@ -108,6 +108,37 @@ namespace Tests
             }
         }
 
+        /// <summary>Arms a timer that, once the modal search form is open, selects the rows and presses OK (or Cancel).</summary>
+        public static Func<bool> AnswerSearch(bool ok, params int[] rows)
+        {
+            bool answered = false;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var search = Application.OpenForms.OfType<Ice.UI.FormFunctions.SearchForm>().FirstOrDefault();
+                if (search == null) return;
+                timer.Stop();
+                search.Results.ClearSelection();
+                foreach (int row in rows) search.Results.Rows[row].Selected = true;
+                var button = search.Controls.Find(ok ? "btnOK" : "btnCancel", true)[0] as Button;
+                button.PerformClick();
+                answered = true;
+                timer.Dispose();
+            };
+            timer.Start();
+            return () => answered;
+        }
+
+        /// <summary>Types a value into a grid cell and leaves it, as a user would.</summary>
+        public static void Type(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+            Application.DoEvents();
+        }
+
         public void Dispose()
         {
             if (!Form.IsDisposed) Form.Close();

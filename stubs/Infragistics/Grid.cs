@@ -195,7 +195,10 @@ namespace Infragistics.Win.UltraWinGrid
             RefreshLayout();
         }
 
-        /// <summary>What the Delete key does: BeforeRowsDeleted, the delete unless cancelled, AfterRowsDeleted.</summary>
+        /// <summary>
+        /// What the Delete key does: BeforeRowsDeleted, then the delete unless cancelled. AfterRowsDeleted
+        /// follows whenever rows leave the bound list, whoever deleted them.
+        /// </summary>
         public void DeleteSelectedRows()
         {
             List<DataGridViewRow> rows = SelectedRows.Cast<DataGridViewRow>().ToList();
@@ -232,7 +235,6 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                 }
             }
-            AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
         }
 
         internal void InsertRow(UltraGridBand band)
@@ -318,6 +320,10 @@ namespace Infragistics.Win.UltraWinGrid
         private void CheckRows(object sender, ListChangedEventArgs e)
         {
             int i = e.NewIndex;
+            if (e.ListChangedType == ListChangedType.ItemDeleted)
+            {
+                AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
+            }
             if (e.ListChangedType != ListChangedType.Reset && watched != null && (RowCount != watched.Count
                 || (e.ListChangedType == ListChangedType.ItemAdded && i >= 0 && i < RowCount && Rows[i].DataBoundItem != watched.List[i])))
             {
