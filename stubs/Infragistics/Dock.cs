@@ -58,8 +58,6 @@ namespace Infragistics.Win.UltraWinDock
         public Rectangle OriginalControlBounds { get; set; }
         /// <summary>The tab showing this pane (null when its area has no tabs).</summary>
         public TabPage TabPage { get; internal set; }
-        public bool IsActive => Manager != null && Manager.ActivePane == this;
-
         /// <summary>Selects this pane's tab.</summary>
         public void Activate() => Manager?.ActivatePane(this);
     }

@@ -55,7 +55,6 @@ namespace Infragistics.Win.UltraWinGrid
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
         public DataGridViewRow[] Rows { get; internal set; }
-        public bool DisplayPromptMsg { get; set; } = true;
     }
 
     public class UltraGridOverride

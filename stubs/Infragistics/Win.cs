@@ -25,24 +25,10 @@ namespace Infragistics.Win
         Default, None, Append, Suggest, SuggestAppend
     }
 
-    public enum HAlign
-    {
-        Default, Left, Center, Right
-    }
-
-    public enum VAlign
-    {
-        Default, Top, Middle, Bottom
-    }
-
     /// <summary>Look of a control or item (plain settings).</summary>
     public class Appearance
     {
         public object Image { get; set; }
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
-        public HAlign TextHAlign { get; set; }
-        public VAlign TextVAlign { get; set; }
     }
 
     /// <summary>The collections: items in order, found by index or by key (any case).</summary>
