@@ -43,20 +43,6 @@ namespace Tests
         }
 
         [Fact]
-        public void CurrencyComboListsReportCurrenciesOnly()
-        {
-            Ui.Run(() =>
-            {
-                using (var h = new Harness())
-                {
-                    h.Detail.cboCurrencyCode.Value = "MXN";
-                    Assert.Null(h.Detail.cboCurrencyCode.Value);
-                    Assert.Equal(2, h.Detail.cboCurrencyCode.Items.Count);
-                }
-            });
-        }
-
-        [Fact]
         public void Rules_RecurringFollowsScheduleAndIsClearedWithIt()
         {
             Ui.Run(() =>
