@@ -49,11 +49,9 @@ namespace Ice.Lib.Framework
         private int row = -1;
         private readonly List<Ice.Lib.ExtendedProps.RowRule> rules = new List<Ice.Lib.ExtendedProps.RowRule>();
         internal readonly List<ControlBinding> Bindings = new List<ControlBinding>();
-        internal EpiTransaction Transaction;
 
         public event EpiViewNotification EpiViewNotification;
 
-        public string ViewName { get; internal set; }
         public DataView dataView { get; internal set; }
         public int Column { get; set; }
 

@@ -52,8 +52,6 @@ namespace Ice.Lib.Framework
 
         protected void loadEpiDataView(EpiDataView view, string viewName, DataTable table, bool isReadOnly)
         {
-            view.ViewName = viewName;
-            view.Transaction = this;
             view.SetTable(table);
             EpiDataViews[viewName] = view;
         }
@@ -103,7 +101,6 @@ namespace Ice.Lib.Framework
             }
             int index = lastView.Row;
             lastView.dataView[index].Row.Delete();
-            lastView.dataView.Table.AcceptChanges();
             lastView.Notify(new EpiNotifyArgs(this, index, NotifyType.DeleteRow));
         }
 

@@ -46,10 +46,6 @@ namespace Infragistics.Win.UltraWinDock
 
     public class DockableControlPane : DockablePaneBase
     {
-        public DockableControlPane()
-        {
-        }
-
         public DockableControlPane(Guid id, Guid parentId, int parentIndex, Guid floatingParentId, int floatingParentIndex)
         {
         }
@@ -66,11 +62,9 @@ namespace Infragistics.Win.UltraWinDock
     {
         public DockAreaPane(DockedLocation location, Guid id)
         {
-            DockedLocation = location;
             Panes = new KeyedItems<DockablePaneBase>(p => p.Key, p => p.Manager = Manager);
         }
 
-        public DockedLocation DockedLocation { get; set; }
         public ChildPaneStyle ChildPaneStyle { get; set; }
         public KeyedItems<DockablePaneBase> Panes { get; }
         public Size UnfilledSize { get; set; }

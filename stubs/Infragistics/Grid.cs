@@ -54,7 +54,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
-        public DataGridViewRow[] Rows { get; internal set; }
     }
 
     public class UltraGridOverride
@@ -214,7 +213,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 return;
             }
-            BeforeRowsDeletedEventArgs e = new BeforeRowsDeletedEventArgs { Rows = rows.ToArray() };
+            BeforeRowsDeletedEventArgs e = new BeforeRowsDeletedEventArgs();
             BeforeRowsDeleted?.Invoke(this, e);
             if (!e.Cancel)
             {
@@ -222,16 +221,9 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     CancelEdit();
                 }
-                foreach (object item in rows.Select(r => r.DataBoundItem).ToList())
+                foreach (DataRowView item in rows.Select(r => r.DataBoundItem).OfType<DataRowView>().ToList())
                 {
-                    if (item is DataRowView)
-                    {
-                        ((DataRowView)item).Delete();
-                    }
-                    else
-                    {
-                        BoundList()?.Remove(item);
-                    }
+                    item.Delete();
                 }
             }
         }
@@ -240,23 +232,15 @@ namespace Infragistics.Win.UltraWinGrid
         {
             BeforeRowInsertEventArgs e = new BeforeRowInsertEventArgs { Band = band };
             BeforeRowInsert?.Invoke(this, e);
-            IBindingList list = BoundList() as IBindingList;
-            if (e.Cancel || list == null || !list.AllowNew)
+            CurrencyManager cm = DataSource == null ? null : BindingContext?[DataSource, DataMember] as CurrencyManager;
+            if (e.Cancel || cm == null)
             {
                 return;
             }
-            CurrencyManager cm = BindingContext?[DataSource, DataMember] as CurrencyManager;
             try
             {
-                if (cm != null)
-                {
-                    cm.AddNew();
-                    cm.EndCurrentEdit();
-                }
-                else
-                {
-                    (list.AddNew() as IEditableObject)?.EndEdit();
-                }
+                cm.AddNew();
+                cm.EndCurrentEdit();
             }
             catch (DataException)
             {
