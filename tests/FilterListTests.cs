@@ -1,3 +1,7 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Ice.Lib.Framework;
 using Xunit;
@@ -110,26 +114,30 @@ namespace Tests
         }
 
         [Fact]
-        public void J5_DeleteToolAndGridDeleteEmptyTheListAndTheSummaryFollows()
+        public void J5_DeleteKeyAndToolRemoveTheClickedRowAndTheSummaryFollows()
         {
             Ui.Run(() =>
             {
                 using (var h = new Harness())
                 {
-                    h.Params["CustList"] = "1~2";
+                    h.Params["CustList"] = "1~2~3";
                     h.Trans.loadParms();
+                    h.Main.ActivateSheet("filter");
                     var grid = h.Filter.customerPanel1.grdCustomer;
-                    Assert.Equal(2, grid.Rows.Count);
+                    Func<int, Point> rowSelector = row => new Point(grid.RowHeadersWidth / 2, grid.GetRowDisplayRectangle(row, false).Y + 5);
+                    grid.CurrentCell = grid.Rows[0].Cells["CustID"];
+
+                    Harness.Click(grid, rowSelector(1));
+                    Harness.Press(grid, Keys.Delete);
+                    Assert.Equal(new[] { "ADDISON", "CHAMPION" }, h.View("customerList").dataView.Cast<DataRowView>().Select(r => r["CustID"]));
                     Assert.Equal("Some Selected", h.Detail.txtCustomer.Text);
 
                     grid.CurrentCell = grid.Rows[1].Cells["CustID"];
+                    Harness.Click(grid, rowSelector(0));
                     h.ClickTool("DeleteTool");
-                    Assert.Equal(1, h.View("customerList").dataView.Count);
-                    Assert.Equal("ADDISON", h.View("customerList").dataView[0]["CustID"]);
-                    Assert.Equal("Some Selected", h.Detail.txtCustomer.Text);
+                    Assert.Equal("CHAMPION", h.View("customerList").dataView.Cast<DataRowView>().Single()["CustID"]);
 
-                    grid.CurrentCell = grid.Rows[0].Cells["CustID"];
-                    grid.DeleteSelectedRows();
+                    Harness.Press(grid, Keys.Delete);
                     Assert.Equal(0, h.View("customerList").dataView.Count);
                     Assert.Equal("All Selected", h.Detail.txtCustomer.Text);
                 }

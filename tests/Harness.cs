@@ -139,6 +139,27 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>Presses and releases the left mouse button at a point of a control, as a user would.</summary>
+        public static void Click(Control control, System.Drawing.Point at)
+        {
+            var e = new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0);
+            Raise(control, "OnMouseDown", e);
+            Raise(control, "OnMouseUp", e);
+        }
+
+        /// <summary>Presses and releases a key in a control, as a user would.</summary>
+        public static void Press(Control control, Keys key)
+        {
+            Raise(control, "OnKeyDown", new KeyEventArgs(key));
+            Raise(control, "OnKeyUp", new KeyEventArgs(key));
+        }
+
+        private static void Raise(Control control, string handler, EventArgs e)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            Application.DoEvents();
+        }
+
         public void Dispose()
         {
             if (!Form.IsDisposed) Form.Close();

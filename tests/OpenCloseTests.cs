@@ -65,9 +65,8 @@ namespace Tests
             adapter.GetNewParameters();
             adapter.ReportData.SalesAnalysisParam.Rows[0]["TaskNote"] = "scheduled";
             adapter.SubmitToAgent("SystemTaskAgent", 1, 0);
-            int task = (int)adapter.ReportData.SalesAnalysisParam.Rows[0]["AgentTaskNum"];
             adapter.clearData();
-            Assert.True(adapter.GetParamsFromAgent("SystemTaskAgent", 1, task));
+            Assert.True(adapter.GetParamsFromAgent("SystemTaskAgent", 1, 1));
             Assert.Equal(0, adapter.ReportData.SalesAnalysisParam.Count);
         }
 

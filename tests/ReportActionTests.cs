@@ -82,12 +82,15 @@ namespace Tests
                     AddPart(h, "BLT-M8");
                     h.Detail.cboSchedule.Value = 2;
                     h.ClickTool("PrintTool");
+                    Assert.True(h.Detail.cboSchedule.Enabled);
+                    h.ClickTool("GenerateTool");
                     Assert.False(Directory.Exists(Path.Combine(folder, "Runs")));
-                    DataRow agentTask = Saved(h, "AgentTasks");
+                    Assert.Equal("Print", Saved(h, "AgentTasks", "SystemTaskAgent-2-1.xml")["AutoAction"]);
+                    DataRow agentTask = Saved(h, "AgentTasks", "SystemTaskAgent-2-2.xml");
                     Assert.Equal("BLT-M8", agentTask["PartList"]);
-                    Assert.Equal(2L, agentTask["AgentSchedNum"]);
+                    Assert.Equal("Generate", agentTask["AutoAction"]);
                     task = (int)agentTask["AgentTaskNum"];
-                    Assert.NotEqual(0, task);
+                    Assert.Equal(2, task);
                 }
                 using (var h = new Harness(new ReportArgs("SystemTaskAgent", 2, task), folder))
                 {
@@ -117,6 +120,21 @@ namespace Tests
                     Assert.Equal("CHAMPION", h.View("customerList").dataView[0]["CustID"]);
                     Assert.Equal("Nightly", h.Detail.txtUserDesc.Text);
                     Assert.False(h.Detail.cboSchedule.Enabled);
+                }
+            });
+        }
+
+        [Fact]
+        public void J10_AnUnknownProcessTaskShowsTheErrorAndTheFormOpens()
+        {
+            Ui.Run(() =>
+            {
+                using (var h = new Harness(new ProcessArgs("EPIC06", "Erp", "SalesAnalysis", 99)))
+                {
+                    Assert.True(h.Form.Visible);
+                    Assert.Contains("99.xml", Ice.Lib.EpiMessageBox.Shown.Single());
+                    h.ClickTool("PrintServerTool");
+                    Assert.Equal("Print", Saved(h, "Runs")["AutoAction"]);
                 }
             });
         }

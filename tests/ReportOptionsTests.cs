@@ -23,6 +23,9 @@ namespace Tests
                     h.Detail.tdtFrom.DatePicker.Checked = true;
                     h.Detail.tdtFrom.DatePicker.Value = new DateTime(2026, 1, 5);
                     h.Detail.tdtTo.CboTokenDate.Value = "Yesterday";
+                    var to = h.Detail.tdtTo.DatePicker;
+                    var checkBox = new System.Drawing.Point(6, to.Height / 2);
+                    Harness.Click(to, checkBox);
 
                     Assert.Equal("Monthly review", h.Params["TaskNote"]);
                     Assert.Equal(false, h.Params["PrintSelCriteria"]);
@@ -32,12 +35,16 @@ namespace Tests
                     Assert.Equal("EUR", h.Params["CurrencyCode"]);
                     Assert.Equal(new DateTime(2026, 1, 5), h.Params["BeginDate"]);
                     Assert.Equal("Yesterday", h.Params["EndDateToken"]);
+                    Assert.Equal(to.Value.Date, h.Params["EndDate"]);
 
                     h.Params["PriceOption"] = "U";
                     h.Params["TaskNote"] = "Set in code";
                     Assert.True(h.Field<RadioButton>("radUnitPrice").Checked);
                     Assert.False(h.Field<RadioButton>("radNetPrice").Checked);
                     Assert.Equal("Set in code", h.Detail.txtUserDesc.Text);
+                    Assert.True(to.Checked);
+                    Harness.Click(to, checkBox);
+                    Assert.Equal(DBNull.Value, h.Params["EndDate"]);
                 }
             });
         }

@@ -48,15 +48,22 @@ namespace Ice.Lib.Framework
         public string EpiGuid { get; set; }
         public object LaunchFormOpts { get; set; }
 
-        /// <summary>Loads the transaction, binds the controls, sets the display, then raises Load.</summary>
+        /// <summary>Loads the transaction, binds the controls, sets the display (an error shows in the exception box), then raises Load.</summary>
         protected override void OnLoad(EventArgs e)
         {
             if (oTrans != null)
             {
-                oTrans.TransactionLoad();
-                BindControls(Controls);
-                SetDisplay();
-                OnFormLoaded();
+                try
+                {
+                    oTrans.TransactionLoad();
+                    BindControls(Controls);
+                    SetDisplay();
+                    OnFormLoaded();
+                }
+                catch (Exception ex)
+                {
+                    Ice.Lib.ExceptionBox.Show(ex);
+                }
             }
             base.OnLoad(e);
         }
@@ -173,7 +180,11 @@ namespace Ice.Lib.Framework
                     date.DatePicker.Checked = v is DateTime;
                     if (v is DateTime) date.DatePicker.Value = (DateTime)v;
                 });
-                date.DatePicker.ValueChanged += (s, e) => Write(date.EpiBinding, date.DatePicker.Checked ? (object)date.DatePicker.Value.Date : null);
+                EventHandler writeDate = (s, e) => Write(date.EpiBinding, date.DatePicker.Checked ? (object)date.DatePicker.Value.Date : null);
+                date.DatePicker.ValueChanged += writeDate;
+                // Mono raises no ValueChanged when only the check box is ticked (by mouse or space): a release writes too.
+                date.DatePicker.MouseUp += (s, e) => writeDate(s, e);
+                date.DatePicker.KeyUp += (s, e) => writeDate(s, e);
                 EpiUltraCombo token = date.CboTokenDate;
                 Bind(token, date.EpiBindingToken, v => token.Value = v);
                 token.ValueChanged += (s, e) => Write(date.EpiBindingToken, token.Value);

@@ -233,7 +233,7 @@ namespace Ice.Lib.Framework
         public void SaveProcessTask()
         {
             adapterSaveProcessTask();
-            ShowStatus("Process task saved: " + ParamRow["AgentTaskNum"]);
+            ShowStatus("Process task saved");
         }
 
         public void GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)

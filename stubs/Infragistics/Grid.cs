@@ -267,6 +267,17 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnKeyDown(e);
         }
 
+        // A click on a row selector makes its row the active one (Mono only selects it).
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0)
+            {
+                CurrentCell = Rows[hit.RowIndex].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            }
+            base.OnMouseDown(e);
+        }
+
         protected override void OnDataSourceChanged(EventArgs e)
         {
             layoutPending = true;

@@ -70,9 +70,7 @@ namespace Proxy.Rpt
             {
                 taskNum = ServerData.NextNumber(folder);
             }
-            DataRow row = ParamRow(ds);
-            row["AgentTaskNum"] = taskNum;
-            Write(Path.Combine(folder, agentID + "-" + schedNum + "-" + taskNum + ".xml"), row, taskIdentifier);
+            Write(Path.Combine(folder, agentID + "-" + schedNum + "-" + taskNum + ".xml"), ParamRow(ds), taskIdentifier, taskNum);
         }
 
         public void SaveDefaults(SalesAnalysisDataSet ds)
@@ -102,9 +100,7 @@ namespace Proxy.Rpt
         {
             string folder = ServerData.Folder(session, "ProcessTasks");
             int taskNum = ServerData.NextNumber(folder);
-            DataRow row = ParamRow(ds);
-            row["AgentTaskNum"] = taskNum;
-            Write(Path.Combine(folder, taskNum + ".xml"), row, taskIdentifier);
+            Write(Path.Combine(folder, taskNum + ".xml"), ParamRow(ds), taskIdentifier, taskNum);
         }
 
         public void GetParamTaskDef(SalesAnalysisDataSet ds)
@@ -142,11 +138,18 @@ namespace Proxy.Rpt
             return ds.SalesAnalysisParam.Rows[0];
         }
 
-        /// <summary>Saves the parameter row, and the task identifier when there is one.</summary>
-        private static void Write(string file, DataRow row, string taskIdentifier)
+        /// <summary>
+        /// Saves a copy of the parameter row, and the task identifier when there is one. A task number
+        /// goes into the copy only: the caller's row stays as it was sent.
+        /// </summary>
+        private static void Write(string file, DataRow row, string taskIdentifier, int taskNum = 0)
         {
             SalesAnalysisDataSet saved = new SalesAnalysisDataSet();
             saved.SalesAnalysisParam.ImportRow(row);
+            if (taskNum != 0)
+            {
+                saved.SalesAnalysisParam.Rows[0]["AgentTaskNum"] = taskNum;
+            }
             if (taskIdentifier != null)
             {
                 saved.Tables.Add("Task").Columns.Add("TaskIdentifier");
