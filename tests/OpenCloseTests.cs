@@ -57,7 +57,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Adapter_GetParamsFromAgentKeepsNothingWithoutParameterRow()
+        public void Adapter_GetParamsFromAgentLoadsTheTaskIntoAClearedAdapter()
         {
             var trans = new Ice.Lib.Framework.EpiTransaction(new Launcher());
             var adapter = new SalesAnalysisAdapter(trans);
@@ -67,7 +67,7 @@ namespace Tests
             adapter.SubmitToAgent("SystemTaskAgent", 1, 0);
             adapter.clearData();
             Assert.True(adapter.GetParamsFromAgent("SystemTaskAgent", 1, 1));
-            Assert.Equal(0, adapter.ReportData.SalesAnalysisParam.Count);
+            Assert.Equal("scheduled", adapter.ReportData.SalesAnalysisParam.Rows[0]["TaskNote"]);
         }
 
         private class Launcher : ILaunch

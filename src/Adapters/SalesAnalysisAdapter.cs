@@ -103,10 +103,8 @@ namespace Erp.Adapters
             try
             {
                 Erp.Rpt.SalesAnalysisDataSet salesAnalysisDataSet = this.reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // The returned agent parameters are merged in only when parameter rows are already
-                // loaded; if the table is empty, the fetched set is discarded and the method still
-                // returns true.
-                if (this.reportData.SalesAnalysisParam.Count > 0)
+                // The returned agent parameters replace the local ones when they hold a parameter row.
+                if (salesAnalysisDataSet.SalesAnalysisParam.Count > 0)
                 {
                     this.reportData.Clear();
                     this.reportData.Merge(salesAnalysisDataSet, false, MissingSchemaAction.Ignore);

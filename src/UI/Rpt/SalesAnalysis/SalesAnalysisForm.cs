@@ -261,8 +261,9 @@ namespace Erp.UI.Rpt.SalesAnalysis
             {
                 this.trans.Delete();
             }
-            catch
+            catch (Exception ex)
             {
+                Ice.Lib.ExceptionBox.Show(ex);
             }
         }
 

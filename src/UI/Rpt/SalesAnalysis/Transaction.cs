@@ -287,10 +287,11 @@ namespace Erp.UI.Rpt.SalesAnalysis
 						TransChangeData = true;
 						dsCustomerList.EnforceConstraints = false;
 
-						// Ending the edit on the last row commits the merge. The Clear
+						// Ending the edit on the last row (if any) commits the merge. The Clear
 						// notification refreshes the grid, and the ReportParam notification
 						// refreshes the controls bound to the parameter row.
-						TranEndEdit(customerListView.dataView[customerListView.dataView.Count - 1]);
+						if (customerListView.dataView.Count > 0)
+							TranEndEdit(customerListView.dataView[customerListView.dataView.Count - 1]);
 						customerListView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, (customerListView.dataView.Count - 1), Ice.Lib.Framework.EpiTransaction.NotifyType.Clear));
 						ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
 
@@ -369,7 +370,8 @@ namespace Erp.UI.Rpt.SalesAnalysis
 						TranBeginEdit();
 						dsServiceCallList.Clear();
 						dsServiceCallList.Merge(dsLookup, true, MissingSchemaAction.Ignore);
-						TranEndEdit(serviceCallListView.dataView[serviceCallListView.dataView.Count - 1]);
+						if (serviceCallListView.dataView.Count > 0)
+							TranEndEdit(serviceCallListView.dataView[serviceCallListView.dataView.Count - 1]);
 						serviceCallListView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, (serviceCallListView.dataView.Count - 1), Ice.Lib.Framework.EpiTransaction.NotifyType.Clear));
 						ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
 					}
@@ -437,7 +439,8 @@ namespace Erp.UI.Rpt.SalesAnalysis
 						TransChangeData = true;
 						dsPartList.EnforceConstraints = false;
 
-						TranEndEdit(partListView.dataView[partListView.dataView.Count - 1]);
+						if (partListView.dataView.Count > 0)
+							TranEndEdit(partListView.dataView[partListView.dataView.Count - 1]);
 						partListView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, (partListView.dataView.Count - 1), Ice.Lib.Framework.EpiTransaction.NotifyType.Clear));
 						ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
 
@@ -512,7 +515,8 @@ namespace Erp.UI.Rpt.SalesAnalysis
 						TranBeginEdit();
 						dsCustomerGrpList.Clear();
 						dsCustomerGrpList.Merge(dsLookup, true, MissingSchemaAction.Ignore);
-						TranEndEdit(custgrpListView.dataView[custgrpListView.dataView.Count - 1]);
+						if (custgrpListView.dataView.Count > 0)
+							TranEndEdit(custgrpListView.dataView[custgrpListView.dataView.Count - 1]);
 						custgrpListView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, (custgrpListView.dataView.Count - 1), Ice.Lib.Framework.EpiTransaction.NotifyType.Clear));
 						ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
 					}
@@ -575,7 +579,8 @@ namespace Erp.UI.Rpt.SalesAnalysis
 						TranBeginEdit();
 						dsProdGrpList.Clear();
 						dsProdGrpList.Merge(dsLookup, true, MissingSchemaAction.Ignore);
-						TranEndEdit(prodgrpListView.dataView[prodgrpListView.dataView.Count - 1]);
+						if (prodgrpListView.dataView.Count > 0)
+							TranEndEdit(prodgrpListView.dataView[prodgrpListView.dataView.Count - 1]);
 						prodgrpListView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, (prodgrpListView.dataView.Count - 1), Ice.Lib.Framework.EpiTransaction.NotifyType.Clear));
 						ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
 					}
@@ -639,7 +644,8 @@ namespace Erp.UI.Rpt.SalesAnalysis
 						TranBeginEdit();
 						dsContractCodeList.Clear();
 						dsContractCodeList.Merge(dsLookup, true, MissingSchemaAction.Ignore);
-						TranEndEdit(contractCodeListView.dataView[contractCodeListView.dataView.Count - 1]);
+						if (contractCodeListView.dataView.Count > 0)
+							TranEndEdit(contractCodeListView.dataView[contractCodeListView.dataView.Count - 1]);
 						contractCodeListView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, (contractCodeListView.dataView.Count - 1), Ice.Lib.Framework.EpiTransaction.NotifyType.Clear));
 						ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
 					}
