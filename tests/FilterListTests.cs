@@ -42,7 +42,7 @@ namespace Tests
                     h.Main.ActivateSheet("filter");
                     h.Filter.ActivateSheet("customerGroupPanel");
                     var answered = Harness.AnswerSearch(false, 0);
-                    Harness.Get<Button>(h.Filter.custGrpPanel1, "btnCustomerList").PerformClick();
+                    Harness.Get<Button>(h.Filter.custGrpPanel1, "btnCustGrpList").PerformClick();
                     Assert.True(answered());
                     Assert.Equal(0, h.View("custgrpList").dataView.Count);
                     Assert.Equal("All Selected", h.Detail.txtCustGrps.Text);

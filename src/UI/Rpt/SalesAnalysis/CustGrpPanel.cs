@@ -19,10 +19,10 @@ namespace Erp.UI.Rpt.SalesAnalysis
     public class CustGrpPanel : Ice.Lib.Framework.EpiBasePanel
     {
         /// <summary>
-        /// The name says customer list, but this button binds ReportParam.CustGrps, so renaming it
-        /// must keep that binding.
+        /// Binds ReportParam.CustGrps, so picks from this button feed the report's customer group
+        /// filter.
         /// </summary>
-        private Ice.Lib.Framework.EpiButton btnCustomerList;
+        private Ice.Lib.Framework.EpiButton btnCustGrpList;
         private Erp.BO.CustGrupListDataSet custGrupListDataSet1;
         /// <summary>
         /// Public so the owning form can read the selected customer groups; its EpiBinding is
@@ -64,24 +64,24 @@ namespace Erp.UI.Rpt.SalesAnalysis
             Infragistics.Win.UltraWinGrid.UltraGridColumn GroupDesc_CustGrup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("GroupDesc");
             Infragistics.Win.UltraWinGrid.UltraGridColumn SysRowID_CustGrupList = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SysRowID");
             Infragistics.Win.UltraWinGrid.UltraGridColumn RowMod_CustGrupList = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RowMod");
-            this.btnCustomerList = new Ice.Lib.Framework.EpiButton();
+            this.btnCustGrpList = new Ice.Lib.Framework.EpiButton();
             this.grdCustGrp = new Ice.Lib.Framework.EpiUltraGrid();
             this.custGrupListDataSet1 = new Erp.BO.CustGrupListDataSet();
             ((System.ComponentModel.ISupportInitialize)(this.grdCustGrp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.custGrupListDataSet1)).BeginInit();
             this.SuspendLayout();
             // 
-            // btnCustomerList
+            // btnCustGrpList
             // 
-            this.btnCustomerList.DBColumn = "CustGrps";
-            this.btnCustomerList.EpiBinding = "ReportParam.CustGrps";
-            this.btnCustomerList.EpiGuid = "d050965a-82af-458e-a112-3d5404e291b9";
-            this.btnCustomerList.Location = new System.Drawing.Point(8, 7);
-            this.btnCustomerList.Name = "btnCustomerList";
-            this.btnCustomerList.Size = new System.Drawing.Size(146, 22);
-            this.btnCustomerList.TabIndex = 157;
-            resources.ApplyResources(this.btnCustomerList, "btnCustomerList");
-            this.btnCustomerList.UseOsThemes = Infragistics.Win.DefaultableBoolean.True;
+            this.btnCustGrpList.DBColumn = "CustGrps";
+            this.btnCustGrpList.EpiBinding = "ReportParam.CustGrps";
+            this.btnCustGrpList.EpiGuid = "d050965a-82af-458e-a112-3d5404e291b9";
+            this.btnCustGrpList.Location = new System.Drawing.Point(8, 7);
+            this.btnCustGrpList.Name = "btnCustGrpList";
+            this.btnCustGrpList.Size = new System.Drawing.Size(146, 22);
+            this.btnCustGrpList.TabIndex = 157;
+            resources.ApplyResources(this.btnCustGrpList, "btnCustGrpList");
+            this.btnCustGrpList.UseOsThemes = Infragistics.Win.DefaultableBoolean.True;
             // 
             // grdCustGrp
             // 
@@ -135,13 +135,13 @@ namespace Erp.UI.Rpt.SalesAnalysis
             // 
             // CustGrpPanel
             // 
-            this.Controls.Add(this.btnCustomerList);
+            this.Controls.Add(this.btnCustGrpList);
 
             this.Controls.Add(this.grdCustGrp);
             this.Name = "CustGrpPanel";
             this.Size = new System.Drawing.Size(552, 296);
             this.Controls.SetChildIndex(this.grdCustGrp, 0);
-            this.Controls.SetChildIndex(this.btnCustomerList, 0);
+            this.Controls.SetChildIndex(this.btnCustGrpList, 0);
             ((System.ComponentModel.ISupportInitialize)(this.grdCustGrp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.custGrupListDataSet1)).EndInit();
             this.ResumeLayout(false);

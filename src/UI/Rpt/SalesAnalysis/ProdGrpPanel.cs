@@ -5,7 +5,7 @@ namespace Erp.UI.Rpt.SalesAnalysis
     /// </summary>    
     public class ProdGrpPanel : Ice.Lib.Framework.EpiBasePanel
     {
-        private Ice.Lib.Framework.EpiButton btnCustomerList;
+        private Ice.Lib.Framework.EpiButton btnProdGrpList;
         private Erp.BO.ProdGrupListDataSet prodGrupListDataSet1;
         public Ice.Lib.Framework.EpiUltraGrid grdProdGrp;
         /// <summary>
@@ -50,24 +50,24 @@ namespace Erp.UI.Rpt.SalesAnalysis
             Infragistics.Win.UltraWinGrid.UltraGridColumn grdProdGrp_DisplayLayout_Band0_Column5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PersonIDName");
             Infragistics.Win.UltraWinGrid.UltraGridColumn grdProdGrp_DisplayLayout_Band0_Column6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SysRowID");
             Infragistics.Win.UltraWinGrid.UltraGridColumn grdProdGrp_DisplayLayout_Band0_Column7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RowMod");
-            this.btnCustomerList = new Ice.Lib.Framework.EpiButton();
+            this.btnProdGrpList = new Ice.Lib.Framework.EpiButton();
             this.grdProdGrp = new Ice.Lib.Framework.EpiUltraGrid();
             this.prodGrupListDataSet1 = new Erp.BO.ProdGrupListDataSet();
             ((System.ComponentModel.ISupportInitialize)(this.grdProdGrp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.prodGrupListDataSet1)).BeginInit();
             this.SuspendLayout();
             // 
-            // btnCustomerList
+            // btnProdGrpList
             // 
-            this.btnCustomerList.DBColumn = "ProdGrps";
-            this.btnCustomerList.EpiBinding = "ReportParam.ProdGrps";
-            this.btnCustomerList.EpiGuid = "5c738455-f83a-46ad-918e-8144cf8d1f5c";
-            this.btnCustomerList.Location = new System.Drawing.Point(8, 7);
-            this.btnCustomerList.Name = "btnCustomerList";
-            this.btnCustomerList.Size = new System.Drawing.Size(142, 22);
-            this.btnCustomerList.TabIndex = 179;
-            resources.ApplyResources(this.btnCustomerList, "btnCustomerList");
-            this.btnCustomerList.UseOsThemes = Infragistics.Win.DefaultableBoolean.True;
+            this.btnProdGrpList.DBColumn = "ProdGrps";
+            this.btnProdGrpList.EpiBinding = "ReportParam.ProdGrps";
+            this.btnProdGrpList.EpiGuid = "5c738455-f83a-46ad-918e-8144cf8d1f5c";
+            this.btnProdGrpList.Location = new System.Drawing.Point(8, 7);
+            this.btnProdGrpList.Name = "btnProdGrpList";
+            this.btnProdGrpList.Size = new System.Drawing.Size(142, 22);
+            this.btnProdGrpList.TabIndex = 179;
+            resources.ApplyResources(this.btnProdGrpList, "btnProdGrpList");
+            this.btnProdGrpList.UseOsThemes = Infragistics.Win.DefaultableBoolean.True;
             // 
             // grdProdGrp
             // 
@@ -126,12 +126,12 @@ namespace Erp.UI.Rpt.SalesAnalysis
             // 
             // ProdGrpPanel
             // 
-            this.Controls.Add(this.btnCustomerList);
+            this.Controls.Add(this.btnProdGrpList);
             this.Controls.Add(this.grdProdGrp);
             this.Name = "ProdGrpPanel";
             this.Size = new System.Drawing.Size(536, 256);
             this.Controls.SetChildIndex(this.grdProdGrp, 0);
-            this.Controls.SetChildIndex(this.btnCustomerList, 0);
+            this.Controls.SetChildIndex(this.btnProdGrpList, 0);
             ((System.ComponentModel.ISupportInitialize)(this.grdProdGrp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.prodGrupListDataSet1)).EndInit();
             this.ResumeLayout(false);
