@@ -97,12 +97,12 @@ namespace Erp.Adapters
             }
             return result;
         }
-        public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool result = true;
             try
             {
-                Erp.Rpt.SalesAnalysisDataSet salesAnalysisDataSet = this.reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                Erp.Rpt.SalesAnalysisDataSet salesAnalysisDataSet = this.reportBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
                 // The returned agent parameters replace the local ones when they hold a parameter row.
                 if (salesAnalysisDataSet.SalesAnalysisParam.Count > 0)
                 {
@@ -144,14 +144,14 @@ namespace Erp.Adapters
             }
             return result;
         }
-        public bool SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool result = true;
             try
             {
                 // The same task identifier string is passed in SaveProcessTask, and the two must
                 // stay the same.
-                this.reportBO.SubmitToAgent(this.reportData, agentID, angetSchedNum, agentTaskNum, "Erp.UIRpt.SalesAnalysis");
+                this.reportBO.SubmitToAgent(this.reportData, agentID, agentSchedNum, agentTaskNum, "Erp.UIRpt.SalesAnalysis");
             }
             catch
             {

@@ -236,9 +236,9 @@ namespace Ice.Lib.Framework
             ShowStatus("Process task saved");
         }
 
-        public void GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public void GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapterGetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapterGetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
             NotifyParams();
         }
 
@@ -263,8 +263,8 @@ namespace Ice.Lib.Framework
         protected virtual string adapterGetTokenList(string tokenDataType) { return ""; }
         protected virtual string adapterGetRptArchiveList() { return ""; }
         protected virtual bool adapterRunDirect() { return false; }
-        protected virtual void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum) { }
-        protected virtual void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum) { }
+        protected virtual void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum) { }
+        protected virtual void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum) { }
         protected virtual void adapterClearDataSets() { }
         protected virtual bool adapterGetNewParameters() { return false; }
         protected virtual bool adapterGetDefaults() { return false; }

@@ -44,7 +44,7 @@ namespace Erp.UI.Rpt.SalesAnalysis
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProdGrpPanel));
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("ProdGrupList", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn grdProdGrp_DisplayLayout_Band0_Column1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Company");
-            Infragistics.Win.UltraWinGrid.UltraGridColumn resource = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ProdCode");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn grdProdGrp_DisplayLayout_Band0_Column2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ProdCode");
             Infragistics.Win.UltraWinGrid.UltraGridColumn grdProdGrp_DisplayLayout_Band0_Column3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Description");
             Infragistics.Win.UltraWinGrid.UltraGridColumn grdProdGrp_DisplayLayout_Band0_Column4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PlantName");
             Infragistics.Win.UltraWinGrid.UltraGridColumn grdProdGrp_DisplayLayout_Band0_Column5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PersonIDName");
@@ -82,9 +82,9 @@ namespace Erp.UI.Rpt.SalesAnalysis
             resources.ApplyResources(ultraGridBand1, "ultraGridBand1");
             grdProdGrp_DisplayLayout_Band0_Column1.Header.VisiblePosition = 0;
             grdProdGrp_DisplayLayout_Band0_Column1.Hidden = true;
-            resource.Header.Caption = resources.GetString("resource.Caption");
-            resource.Header.VisiblePosition = 1;
-            resource.Width = 116;
+            grdProdGrp_DisplayLayout_Band0_Column2.Header.Caption = resources.GetString("resource.Caption");
+            grdProdGrp_DisplayLayout_Band0_Column2.Header.VisiblePosition = 1;
+            grdProdGrp_DisplayLayout_Band0_Column2.Width = 116;
             grdProdGrp_DisplayLayout_Band0_Column3.Header.VisiblePosition = 2;
             grdProdGrp_DisplayLayout_Band0_Column3.Width = 298;
             grdProdGrp_DisplayLayout_Band0_Column4.Header.VisiblePosition = 3;
@@ -97,7 +97,7 @@ namespace Erp.UI.Rpt.SalesAnalysis
             grdProdGrp_DisplayLayout_Band0_Column7.Hidden = true;
             ultraGridBand1.Columns.AddRange(new object[] {
             grdProdGrp_DisplayLayout_Band0_Column1,
-            resource,
+            grdProdGrp_DisplayLayout_Band0_Column2,
             grdProdGrp_DisplayLayout_Band0_Column3,
             grdProdGrp_DisplayLayout_Band0_Column4,
             grdProdGrp_DisplayLayout_Band0_Column5,

@@ -158,19 +158,19 @@ namespace Erp.UI.Rpt.SalesAnalysis
 			return adapter.RunDirect();
 		}
 
-		protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+		protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
 			preSubmit();
-			adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+			adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
 		}
 
 		/// <summary>
 		/// Only reloads the grids when the agent actually returned a parameter row. Otherwise the
 		/// row index is not valid.
 		/// </summary>
-		protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+		protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-			adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+			adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
 			if (ReportParmsView.dataView.Count > 0)
 			{
 				loadParms();
@@ -800,7 +800,7 @@ namespace Erp.UI.Rpt.SalesAnalysis
 			rrAddControlSettings.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ReportParam.AgentSchedNum", Ice.Lib.ExtendedProps.SettingStyle.Disabled));
 			ReportParmsView.AddRowRule(rrAddControlSettings);
 
-			Ice.Lib.ExtendedProps.RowRule rrRemoveControlSettings = new Ice.Lib.ExtendedProps.RowRule(this, new Ice.Lib.ExtendedProps.RowRuleConditionDelegate(isDRVLicensed), null);
+			Ice.Lib.ExtendedProps.RowRule rrRemoveControlSettings = new Ice.Lib.ExtendedProps.RowRule(this, new Ice.Lib.ExtendedProps.RowRuleConditionDelegate(isDRVNotLicensed), null);
 			rrRemoveControlSettings.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ReportParam.InclDefRevTog", Ice.Lib.ExtendedProps.SettingStyle.Disabled));
 			ReportParmsView.AddRowRule(rrRemoveControlSettings);
 		}
@@ -809,7 +809,7 @@ namespace Erp.UI.Rpt.SalesAnalysis
 		/// Returns true when the deferred revenue module is not licensed, because the rule disables
 		/// the control when its condition is true.
 		/// </summary>
-		bool isDRVLicensed(Object arg1, Object arg2)
+		bool isDRVNotLicensed(Object arg1, Object arg2)
 		{
 			Ice.Core.Session s = (Ice.Core.Session)Session;
 			return !s.ModuleLicensed(Erp.License.ErpLicensableModules.DeferredRevenue);
