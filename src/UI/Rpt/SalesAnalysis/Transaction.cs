@@ -97,9 +97,7 @@ namespace Erp.UI.Rpt.SalesAnalysis
 
 		protected override string adapterGetTokenList(string tokenDataType)
 		{
-			string partsList = "";
-			partsList = adapter.GetTokenList(tokenDataType);
-			return partsList;
+			return adapter.GetTokenList(tokenDataType);
 
 		}
 
@@ -675,17 +673,13 @@ namespace Erp.UI.Rpt.SalesAnalysis
 		/// </summary>
 		protected override bool adapterGetNewParameters()
 		{
-			bool isSuccess = true;
 			clearFilters();
-			isSuccess = adapter.GetNewParameters();
-			return isSuccess;
+			return adapter.GetNewParameters();
 		}
 
 		public string GetSortByOptionList()
 		{
-			string SortOptionList = "";
-			SortOptionList = adapter.GetSortByOptionList();
-			return SortOptionList;
+			return adapter.GetSortByOptionList();
 
 		}
 		/// <summary>
@@ -844,9 +838,7 @@ namespace Erp.UI.Rpt.SalesAnalysis
 
 		protected override string adapterGetRptArchiveList()
 		{
-			string archiveList = "";
-			archiveList = adapter.GetRptArchiveList();
-			return archiveList;
+			return adapter.GetRptArchiveList();
 
 		}
 
@@ -856,14 +848,13 @@ namespace Erp.UI.Rpt.SalesAnalysis
 		/// </summary>
 		protected override bool adapterGetDefaults()
 		{
-			bool moreFlag = false;
-			moreFlag = adapter.GetDefaults();
+			bool isSuccess = adapter.GetDefaults();
 			if (ReportParmsView.dataView.Count > 0)
 			{
 				loadParms();
 				ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
 			}
-			return moreFlag;
+			return isSuccess;
 		}
 
 		protected override bool adapterSaveDefaults()
