@@ -44,7 +44,7 @@ namespace Erp.UI.Rpt.SalesAnalysis {
             Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel12 =  new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
             Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel13 =  new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
             Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel14 =  new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
-            Infragistics.Win.UltraWinToolbars.UltraToolbar _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar = new Infragistics.Win.UltraWinToolbars.UltraToolbar("MainMenu");
+            Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar1 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("MainMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool3 =  new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FileMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool4 =  new Infragistics.Win.UltraWinToolbars.PopupMenuTool("EditMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool5 =  new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ViewMenu");
@@ -52,7 +52,7 @@ namespace Erp.UI.Rpt.SalesAnalysis {
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool7 =  new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ToolsMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool21 =  new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ActionsMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool8 =  new Infragistics.Win.UltraWinToolbars.PopupMenuTool("HelpMenu");
-            Infragistics.Win.UltraWinToolbars.UltraToolbar _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar1 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Standard Tools");
+            Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar2 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Standard Tools");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool1 =  new Infragistics.Win.UltraWinToolbars.ButtonTool("NewTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool2 =  new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool3 =  new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTool");
@@ -61,7 +61,7 @@ namespace Erp.UI.Rpt.SalesAnalysis {
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool6 =  new Infragistics.Win.UltraWinToolbars.ButtonTool("CutTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool7 =  new Infragistics.Win.UltraWinToolbars.ButtonTool("CopyTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool8 =  new Infragistics.Win.UltraWinToolbars.ButtonTool("PasteTool");
-            Infragistics.Win.UltraWinToolbars.UltraToolbar _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar2 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Navigation Toolbar");
+            Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar3 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Navigation Toolbar");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool9 =  new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FileMenu");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool9 =  new Infragistics.Win.UltraWinToolbars.ButtonTool("NewTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool10 =  new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteTool");
@@ -188,9 +188,9 @@ namespace Erp.UI.Rpt.SalesAnalysis {
             this.baseToolbarsManager.DockWithinContainer = this;
             this.baseToolbarsManager.DockWithinContainerBaseType = typeof(Ice.Lib.Framework.EpiBaseForm);
             this.baseToolbarsManager.ShowFullMenusDelay = 500;
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar.DockedColumn = 0;
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar.DockedRow = 0;
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar.NonInheritedTools.AddRange( new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            ultraToolbar1.DockedColumn = 0;
+            ultraToolbar1.DockedRow = 0;
+            ultraToolbar1.NonInheritedTools.AddRange( new Infragistics.Win.UltraWinToolbars.ToolBase[] {
                         popupMenuTool3,
                         popupMenuTool4,
                         popupMenuTool5,
@@ -198,14 +198,14 @@ namespace Erp.UI.Rpt.SalesAnalysis {
                         popupMenuTool7,
                         popupMenuTool21,
                         popupMenuTool8});
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
-            resources.ApplyResources(_SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar, "ultraToolbar1");
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar1.DockedColumn = 0;
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar1.DockedRow = 1;
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar1.FloatingSize =  new System.Drawing.Size(210, 22);
+            ultraToolbar1.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
+            resources.ApplyResources(ultraToolbar1, "ultraToolbar1");
+            ultraToolbar2.DockedColumn = 0;
+            ultraToolbar2.DockedRow = 1;
+            ultraToolbar2.FloatingSize =  new System.Drawing.Size(210, 22);
             buttonTool3.InstanceProps.IsFirstInGroup = true;
             buttonTool6.InstanceProps.IsFirstInGroup = true;
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar1.NonInheritedTools.AddRange( new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            ultraToolbar2.NonInheritedTools.AddRange( new Infragistics.Win.UltraWinToolbars.ToolBase[] {
                         buttonTool1,
                         buttonTool2,
                         buttonTool3,
@@ -214,16 +214,16 @@ namespace Erp.UI.Rpt.SalesAnalysis {
                         buttonTool6,
                         buttonTool7,
                         buttonTool8});
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar1.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
-            resources.ApplyResources(_SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar1, "ultraToolbar2");
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar2.DockedColumn = 1;
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar2.DockedRow = 1;
-            _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar2.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
-            resources.ApplyResources(_SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar2, "ultraToolbar3");
+            ultraToolbar2.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
+            resources.ApplyResources(ultraToolbar2, "ultraToolbar2");
+            ultraToolbar3.DockedColumn = 1;
+            ultraToolbar3.DockedRow = 1;
+            ultraToolbar3.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
+            resources.ApplyResources(ultraToolbar3, "ultraToolbar3");
             this.baseToolbarsManager.Toolbars.AddRange( new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
-                        _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar,
-                        _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar1,
-                        _SalesAnalysisForm_Toolbars_Dock_Area_Left_Toolbar2});
+                        ultraToolbar1,
+                        ultraToolbar2,
+                        ultraToolbar3});
             popupMenuTool9.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.SeparateDropDownButton;
             resources.ApplyResources(popupMenuTool9.SharedPropsInternal, "popupMenuTool8.SharedPropsInternal");
             popupMenuTool9.Tools.AddRange( new Infragistics.Win.UltraWinToolbars.ToolBase[] {
